@@ -1,0 +1,234 @@
+using CleanerHelper.Helpers;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+
+namespace CleanerHelper.Core
+{
+    /// <summary>
+    /// Scan saves each section's file list and totals. Clean later reads the file list back and
+    /// picks sections by position.
+    /// </summary>
+    public class Scanner
+    {
+        static string appDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\loriencleaner\\";
+        static string scanResultPath = appDir + "scanResult";
+        static string sectionsResultPath = appDir + "sectionsResult";
+        static string cleaningResultPath = appDir + "cleaningResult";
+        /// <summary>
+        /// These lists only grow, so calling Scan twice on one instance appends every section
+        /// again.
+        /// </summary>
+        List<sectionStruct> sectionStructs = new List<sectionStruct>();
+        List<fileStruct> scanResult = new List<fileStruct>();
+        List<sectionStruct> cleaningResult = new List<sectionStruct>();               
+
+        public struct fileStruct
+        {
+            public string sectionName;
+            public string[] files;
+        }
+        public struct sectionStruct
+        {
+            public string name;
+            public long size;
+            public int filesCount;
+
+        }
+        public void Scan()
+        {
+            Logger.CheckLogSize();
+            Logger.Log("Begin --> Scanner.Scan()");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+
+            // The call order fixes the list indices 0 to 5 that Clean relies on. Reordering or
+            // inserting a section here changes what each Clean flag deletes.
+            ScanSection(ScannerDatabase.SystemCache, "System Cache", ScannerDatabase.SystemCacheFiles);
+            ScanSection(ScannerDatabase.Logs, "Logs", ScannerDatabase.LogFiles);
+            ScanSection(ScannerDatabase.programsCache, "Programs Cache", null, ScannerDatabase.programsCacheFoldersList);
+            ScanSection(ScannerDatabase.ICache, "Internet Cache", ScannerDatabase.ICacheFiles);
+            ScanSection(ScannerDatabase.ICookies, "Internet Cookies");
+            ScanSection(ScannerDatabase.IHistory, "Internet History", ScannerDatabase.IHistoryFiles);
+
+            // sectionStructs is saved only here. A recycle bin entry therefore reaches this file
+            // only if ScanRecycleBin ran on this instance before Scan.
+            IO.CreateFile(scanResultPath, JsonConvert.SerializeObject(scanResult));
+            IO.CreateFile(sectionsResultPath, JsonConvert.SerializeObject(sectionStructs));
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.Scan == Total (" + sw.ElapsedMilliseconds + "ms)");
+        }
+        public void Clean(string args)
+        {
+            Logger.Log("Begin --> Scanner.Clean('" + args + "')");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+
+            // The old result is removed first so a run that fails before the final write can't
+            // leave the previous run's figures behind.
+            if (File.Exists(cleaningResultPath)) IO.DeleteFile(cleaningResultPath);
+
+            string scanResultString = IO.ReadFile(scanResultPath);
+            List<fileStruct> scanResult = new List<fileStruct>();
+            scanResult = JsonConvert.DeserializeObject<List<fileStruct>>(scanResultString);
+
+            // Flags are matched as case-sensitive substrings anywhere in args, in any order and
+            // combination. Each index assumes the section order written by Scan.
+            if (args.Contains("-sysCache")) CleanSection(scanResult[0].sectionName, scanResult[0].files);
+            if (args.Contains("-Logs")) CleanSection(scanResult[1].sectionName, scanResult[1].files);
+            if (args.Contains("-progCache")) CleanSection(scanResult[2].sectionName, scanResult[2].files);
+            if (args.Contains("-iCache")) CleanSection(scanResult[3].sectionName, scanResult[3].files);
+            if (args.Contains("-ICookies")) CleanSection(scanResult[4].sectionName, scanResult[4].files);
+            if (args.Contains("-IHistory")) CleanSection(scanResult[5].sectionName, scanResult[5].files);            
+
+            // This also includes the recycle bin entry if EmptyRecycleBin ran earlier on this
+            // instance.
+            IO.CreateFile(cleaningResultPath, JsonConvert.SerializeObject(cleaningResult));
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.Clean == Total (" + sw.ElapsedMilliseconds + "ms)");
+        }
+        void CleanSection(string sectionName, string[] files)
+        {
+            Logger.Log("Begin --> Scanner.CleanSection('" + sectionName + "')");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+
+            sectionStruct _section = new sectionStruct();
+            _section.name = sectionName;
+
+            long temp = 0;
+            int tempFilesCount = 0;
+
+            // Files gone since the scan are skipped. The size is read before deleting, and it is
+            // counted only if the file is really gone afterwards. For example, with files of 100,
+            // 200 and 300 bytes where the 200-byte one is locked, the result is 400 bytes and 2
+            // files.
+            for (int i = 0; i < files.Length; i++)
+            {
+                if (File.Exists(files[i]))
+                {
+                    long tempSize = IO.GetFileSize(files[i]);
+                    IO.DeleteFile(files[i]);
+                    if (!File.Exists(files[i]))
+                    {
+                        temp += tempSize;
+                        tempFilesCount++;
+                    }
+                }
+            }
+
+            _section.size = temp;
+            _section.filesCount = tempFilesCount;
+            cleaningResult.Add(_section);
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.CleanSection == " + sw.ElapsedMilliseconds + "ms");
+        }
+        /// <summary>
+        /// Each dirs row holds a directory in column 0 and a search pattern in column 1, searched
+        /// recursively. filesList entries count only if they exist now. Nothing is de-duplicated,
+        /// so a file matched twice is listed and counted twice. Returns the section's total bytes.
+        /// </summary>
+        public long ScanSection(string[,] dirs, string sectionName, string[] filesList = null, string[,] foldersList = null)
+        {
+            Logger.Log("Begin --> Scanner.ScanSection('" + sectionName + "')");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+
+            sectionStruct settings = new sectionStruct();
+            settings.name = sectionName;
+
+            List<string> filesToCopy = new List<string>();
+
+            int i;
+            for (i = 0; i < dirs.GetLength(0); i++)
+            {
+                var extens = IO.GetFilesInDirectory(dirs[i, 0], dirs[i, 1], SearchOption.AllDirectories);
+                if (extens == null) continue;
+
+                filesToCopy.AddRange(extens);
+
+                int j;
+                for (j = 0; j < extens.Length; j++)
+                {
+                    // A file whose size can't be read still counts and is listed, but adds 0
+                    // bytes.
+                    settings.size += IO.GetFileSize(extens[j]);
+                    settings.filesCount++;
+                }
+            }
+            if (filesList != null)
+            {
+                for (i = 0; i < filesList.Length; i++)
+                {
+                    if (File.Exists(filesList[i]))
+                    {
+                        filesToCopy.Add(filesList[i]);
+                        settings.size += IO.GetFileSize(filesList[i]);
+                        settings.filesCount++;
+                    }
+                }
+            }
+
+            fileStruct file = new fileStruct();
+            file.sectionName = sectionName;
+            file.files = filesToCopy.ToArray();
+            scanResult.Add(file);
+            sectionStructs.Add(settings);
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.ScanSection('" + sectionName + "') == " + sw.ElapsedMilliseconds + " ms");
+            return settings.size;
+        }
+        /// <summary>
+        /// This only measures. The entry is saved only if Scan runs afterwards on this instance.
+        /// </summary>
+        public void ScanRecycleBin()
+        {
+            Logger.Log("Begin --> Scanner.ScanRecycleBin()");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+            
+            sectionStruct settings = new sectionStruct();
+            settings.name = "Empty Recycle Bin";
+            RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();
+            RecycleBinWorker workerRec = new RecycleBinWorker();
+            result = workerRec.GetRecycleBinSize();
+
+            settings.size = result.FileSize;
+            settings.filesCount = result.FileCount;            
+            sectionStructs.Add(settings);
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.ScanRecycleBin() == " + sw.ElapsedMilliseconds + " ms");
+        }
+
+        public void EmptyRecycleBin()
+        {
+            Logger.Log("Begin --> Scanner.EmptyRecycleBin()");
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+
+            RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();                       
+            RecycleBinWorker workerRec = new RecycleBinWorker();
+            sectionStruct settings = new sectionStruct();
+
+            settings.name = "Empty Recycle Bin";
+            // The size is measured before emptying, since afterwards the bin would report nothing.
+            // The recorded figures are those pre-empty values.
+            result = workerRec.GetRecycleBinSize();
+            settings.size = result.FileSize;
+            settings.filesCount = result.FileCount;
+
+            RecycleBinWorker.EmptyRecycleBin();
+            cleaningResult.Add(settings);
+
+            sw.Stop();
+            Logger.Log("Finish --> Scanner.EmptyRecycleBin == " + sw.ElapsedMilliseconds + "ms");
+        }
+    }
+}
