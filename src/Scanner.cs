@@ -132,6 +132,8 @@ namespace CleanerHelper.Core
         /// Each dirs row holds a directory in column 0 and a search pattern in column 1, searched
         /// recursively. filesList entries count only if they exist now. Nothing is de-duplicated,
         /// so a file matched twice is listed and counted twice. Returns the section's total bytes.
+        /// Each foldersList row holds a parent folder in column 0 and a subfolder name in column 1,
+        /// and every file in each folder of that name at any depth beneath the parent is listed.
         /// </summary>
         public long ScanSection(string[,] dirs, string sectionName, string[] filesList = null, string[,] foldersList = null)
         {
@@ -159,6 +161,22 @@ namespace CleanerHelper.Core
                     // bytes.
                     settings.size += IO.GetFileSize(extens[j]);
                     settings.filesCount++;
+                }
+            }
+            for (i = 0; foldersList != null && i < foldersList.GetLength(0); i++)
+            {
+                var folders = IO.GetDirectoriesInDirectory(foldersList[i, 0], foldersList[i, 1], SearchOption.AllDirectories);
+                if (folders == null) continue;
+                foreach (var folder in folders)
+                {
+                    var files = IO.GetFilesInDirectory(folder, "*.*", SearchOption.AllDirectories);
+                    if (files == null) continue;
+                    filesToCopy.AddRange(files);
+                    foreach (var item in files)
+                    {
+                        settings.size += IO.GetFileSize(item);
+                        settings.filesCount++;
+                    }
                 }
             }
             if (filesList != null)

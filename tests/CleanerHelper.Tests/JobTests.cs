@@ -124,5 +124,29 @@ namespace CleanerHelper.Tests
             Assert.Contains("IO.CreateFile('" + box.AppFile("scanResult") + "')", errors);
             Assert.Contains("IO.ReadFile('" + box.AppFile("scanResult") + "')", errors);
         }
+
+        [Fact]
+        public void ProgramsCacheScansAndCleansTheFoldersNamedInFoldersList()
+        {
+            using var box = new Sandbox();
+            string packages = box.LocalAppData + "\\Packages";
+            string[] rowFiles =
+            {
+                box.MakeFile(packages + "/App.One/Cache/c1.bin", 10),
+                box.MakeFile(packages + "/App.One/Cache/sub/c2.bin", 20),
+                box.MakeFile(packages + "/App.Two/AC/TempState/t.dat", 30)
+            };
+            string sibling = box.MakeFile(packages + "/App.Two/Settings/keep.dat", 40);
+
+            box.Run("-scan");
+            AssertSection(box.Result("sectionsResult"), "Programs Cache", 60, 3);
+            Assert.Equal(rowFiles, Files(box.Result("scanResult"), "Programs Cache").OrderBy(f => f));
+
+            box.Run("-clean", "-progCache");
+
+            AssertSection(box.Result("cleaningResult"), "Programs Cache", 60, 3);
+            Assert.DoesNotContain(rowFiles, File.Exists);
+            Assert.True(File.Exists(sibling));
+        }
     }
 }
