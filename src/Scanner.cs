@@ -77,12 +77,17 @@ namespace CleanerHelper.Core
 
             // Flags are matched as case-sensitive substrings anywhere in args, in any order and
             // combination. Each index assumes the section order written by Scan.
-            if (args.Contains("-sysCache")) CleanSection(scanResult[0].sectionName, scanResult[0].files);
-            if (args.Contains("-Logs")) CleanSection(scanResult[1].sectionName, scanResult[1].files);
-            if (args.Contains("-progCache")) CleanSection(scanResult[2].sectionName, scanResult[2].files);
-            if (args.Contains("-iCache")) CleanSection(scanResult[3].sectionName, scanResult[3].files);
-            if (args.Contains("-ICookies")) CleanSection(scanResult[4].sectionName, scanResult[4].files);
-            if (args.Contains("-IHistory")) CleanSection(scanResult[5].sectionName, scanResult[5].files);            
+            // A missing or unreadable scan result reads as an empty string, which deserializes to
+            // null, so then no section is cleaned.
+            if (scanResult != null)
+            {
+                if (args.Contains("-sysCache")) CleanSection(scanResult[0].sectionName, scanResult[0].files);
+                if (args.Contains("-Logs")) CleanSection(scanResult[1].sectionName, scanResult[1].files);
+                if (args.Contains("-progCache")) CleanSection(scanResult[2].sectionName, scanResult[2].files);
+                if (args.Contains("-iCache")) CleanSection(scanResult[3].sectionName, scanResult[3].files);
+                if (args.Contains("-ICookies")) CleanSection(scanResult[4].sectionName, scanResult[4].files);
+                if (args.Contains("-IHistory")) CleanSection(scanResult[5].sectionName, scanResult[5].files);
+            }
 
             // This also includes the recycle bin entry if EmptyRecycleBin ran earlier on this
             // instance.

@@ -117,7 +117,7 @@ namespace CleanerHelper.Tests
 
             box.Run("-scan");
             Assert.Equal(7, box.Result("sectionsResult").Count);
-            box.Run("-clean");
+            box.Run("-clean", "-sysCache");
 
             Assert.Empty(box.Result("cleaningResult"));
             string errors = File.ReadAllText(box.AppFile("Galtanor Cleaner_error_log.txt"));
