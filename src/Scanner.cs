@@ -102,11 +102,11 @@ namespace CleanerHelper.Core
             Stopwatch sw = new Stopwatch();
             sw.Start();
 
-            sectionStruct _section = new sectionStruct();
-            _section.name = sectionName;
+            sectionStruct section = new sectionStruct();
+            section.name = sectionName;
 
-            long temp = 0;
-            int tempFilesCount = 0;
+            long cleanedSize = 0;
+            int cleanedFilesCount = 0;
 
             // Files gone since the scan are skipped. The size is read before deleting, and it is
             // counted only if the file is really gone afterwards. For example, with files of 100,
@@ -116,19 +116,19 @@ namespace CleanerHelper.Core
             {
                 if (File.Exists(files[i]))
                 {
-                    long tempSize = IO.GetFileSize(files[i]);
+                    long fileSize = IO.GetFileSize(files[i]);
                     IO.DeleteFile(files[i]);
                     if (!File.Exists(files[i]))
                     {
-                        temp += tempSize;
-                        tempFilesCount++;
+                        cleanedSize += fileSize;
+                        cleanedFilesCount++;
                     }
                 }
             }
 
-            _section.size = temp;
-            _section.filesCount = tempFilesCount;
-            cleaningResult.Add(_section);
+            section.size = cleanedSize;
+            section.filesCount = cleanedFilesCount;
+            cleaningResult.Add(section);
 
             sw.Stop();
             Logger.Log("Finish --> Scanner.CleanSection == " + sw.ElapsedMilliseconds + "ms");
@@ -146,26 +146,26 @@ namespace CleanerHelper.Core
             Stopwatch sw = new Stopwatch();
             sw.Start();
 
-            sectionStruct settings = new sectionStruct();
-            settings.name = sectionName;
+            sectionStruct section = new sectionStruct();
+            section.name = sectionName;
 
-            List<string> filesToCopy = new List<string>();
+            List<string> foundFiles = new List<string>();
 
             int i;
             for (i = 0; i < dirs.GetLength(0); i++)
             {
-                var extens = IO.GetFilesInDirectory(dirs[i, 0], dirs[i, 1], SearchOption.AllDirectories);
-                if (extens == null) continue;
+                var files = IO.GetFilesInDirectory(dirs[i, 0], dirs[i, 1], SearchOption.AllDirectories);
+                if (files == null) continue;
 
-                filesToCopy.AddRange(extens);
+                foundFiles.AddRange(files);
 
                 int j;
-                for (j = 0; j < extens.Length; j++)
+                for (j = 0; j < files.Length; j++)
                 {
                     // A file whose size can't be read still counts and is listed, but adds 0
                     // bytes.
-                    settings.size += IO.GetFileSize(extens[j]);
-                    settings.filesCount++;
+                    section.size += IO.GetFileSize(files[j]);
+                    section.filesCount++;
                 }
             }
             for (i = 0; foldersList != null && i < foldersList.GetLength(0); i++)
@@ -176,11 +176,11 @@ namespace CleanerHelper.Core
                 {
                     var files = IO.GetFilesInDirectory(folder, "*.*", SearchOption.AllDirectories);
                     if (files == null) continue;
-                    filesToCopy.AddRange(files);
+                    foundFiles.AddRange(files);
                     foreach (var item in files)
                     {
-                        settings.size += IO.GetFileSize(item);
-                        settings.filesCount++;
+                        section.size += IO.GetFileSize(item);
+                        section.filesCount++;
                     }
                 }
             }
@@ -190,22 +190,22 @@ namespace CleanerHelper.Core
                 {
                     if (File.Exists(filesList[i]))
                     {
-                        filesToCopy.Add(filesList[i]);
-                        settings.size += IO.GetFileSize(filesList[i]);
-                        settings.filesCount++;
+                        foundFiles.Add(filesList[i]);
+                        section.size += IO.GetFileSize(filesList[i]);
+                        section.filesCount++;
                     }
                 }
             }
 
             fileStruct file = new fileStruct();
             file.sectionName = sectionName;
-            file.files = filesToCopy.ToArray();
+            file.files = foundFiles.ToArray();
             scanResult.Add(file);
-            sectionStructs.Add(settings);
+            sectionStructs.Add(section);
 
             sw.Stop();
             Logger.Log("Finish --> Scanner.ScanSection('" + sectionName + "') == " + sw.ElapsedMilliseconds + " ms");
-            return settings.size;
+            return section.size;
         }
         /// <summary>
         /// This only measures. The entry is saved only if Scan runs afterwards on this instance.
@@ -216,15 +216,15 @@ namespace CleanerHelper.Core
             Stopwatch sw = new Stopwatch();
             sw.Start();
             
-            sectionStruct settings = new sectionStruct();
-            settings.name = "Empty Recycle Bin";
+            sectionStruct section = new sectionStruct();
+            section.name = "Empty Recycle Bin";
             RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();
             RecycleBinWorker workerRec = new RecycleBinWorker();
             result = workerRec.GetRecycleBinSize();
 
-            settings.size = result.FileSize;
-            settings.filesCount = result.FileCount;            
-            sectionStructs.Add(settings);
+            section.size = result.FileSize;
+            section.filesCount = result.FileCount;            
+            sectionStructs.Add(section);
 
             sw.Stop();
             Logger.Log("Finish --> Scanner.ScanRecycleBin() == " + sw.ElapsedMilliseconds + " ms");
@@ -238,17 +238,17 @@ namespace CleanerHelper.Core
 
             RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();                       
             RecycleBinWorker workerRec = new RecycleBinWorker();
-            sectionStruct settings = new sectionStruct();
+            sectionStruct section = new sectionStruct();
 
-            settings.name = "Empty Recycle Bin";
+            section.name = "Empty Recycle Bin";
             // The size is measured before emptying, since afterwards the bin would report nothing.
             // The recorded figures are those pre-empty values.
             result = workerRec.GetRecycleBinSize();
-            settings.size = result.FileSize;
-            settings.filesCount = result.FileCount;
+            section.size = result.FileSize;
+            section.filesCount = result.FileCount;
 
             RecycleBinWorker.EmptyRecycleBin();
-            cleaningResult.Add(settings);
+            cleaningResult.Add(section);
 
             sw.Stop();
             Logger.Log("Finish --> Scanner.EmptyRecycleBin == " + sw.ElapsedMilliseconds + "ms");
