@@ -72,8 +72,7 @@ namespace CleanerHelper.Core
             if (File.Exists(cleaningResultPath)) IO.DeleteFile(cleaningResultPath);
 
             string scanResultString = IO.ReadFile(scanResultPath);
-            List<fileStruct> scanResult = new List<fileStruct>();
-            scanResult = JsonConvert.DeserializeObject<List<fileStruct>>(scanResultString);
+            List<fileStruct> scanResult = JsonConvert.DeserializeObject<List<fileStruct>>(scanResultString);
 
             // Flags are matched as case-sensitive substrings anywhere in args, in any order and
             // combination. Each index assumes the section order written by Scan.
@@ -159,8 +158,7 @@ namespace CleanerHelper.Core
 
                 foundFiles.AddRange(files);
 
-                int j;
-                for (j = 0; j < files.Length; j++)
+                for (int j = 0; j < files.Length; j++)
                 {
                     // A file whose size can't be read still counts and is listed, but adds 0
                     // bytes.
@@ -218,9 +216,8 @@ namespace CleanerHelper.Core
             
             sectionStruct section = new sectionStruct();
             section.name = "Empty Recycle Bin";
-            RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();
             RecycleBinWorker workerRec = new RecycleBinWorker();
-            result = workerRec.GetRecycleBinSize();
+            RecycleBinWorker.RecycleBinSearchResult result = workerRec.GetRecycleBinSize();
 
             section.size = result.FileSize;
             section.filesCount = result.FileCount;            
@@ -236,14 +233,13 @@ namespace CleanerHelper.Core
             Stopwatch sw = new Stopwatch();
             sw.Start();
 
-            RecycleBinWorker.RecycleBinSearchResult result = new RecycleBinWorker.RecycleBinSearchResult();                       
             RecycleBinWorker workerRec = new RecycleBinWorker();
             sectionStruct section = new sectionStruct();
 
             section.name = "Empty Recycle Bin";
             // The size is measured before emptying, since afterwards the bin would report nothing.
             // The recorded figures are those pre-empty values.
-            result = workerRec.GetRecycleBinSize();
+            RecycleBinWorker.RecycleBinSearchResult result = workerRec.GetRecycleBinSize();
             section.size = result.FileSize;
             section.filesCount = result.FileCount;
 
