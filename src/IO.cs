@@ -108,10 +108,10 @@ namespace CleanerHelper.Core
             List<string> files = new List<string>();
             try
             {                
-                var temp = Directory.GetFiles(path, searchPattern, searchOption);
-                for (int i = 0; i < temp.Length; i++)
-                    if (temp[i].Contains(contains))
-                        files.Add(temp[i]);
+                var allFiles = Directory.GetFiles(path, searchPattern, searchOption);
+                for (int i = 0; i < allFiles.Length; i++)
+                    if (allFiles[i].Contains(contains))
+                        files.Add(allFiles[i]);
                 return files;
             }
             catch (Exception e) { Logger.Error("IO.GetFilesInDirectoryByContains('" + path + "') --> " + e); }
@@ -171,11 +171,11 @@ namespace CleanerHelper.Core
             List<string> result = new List<string>();
             try
             {
-                var temp = Directory.GetFiles(dir, "*.*", SearchOption.AllDirectories);
-                for (int i = 0; i < temp.Length; i++)
+                var allFiles = Directory.GetFiles(dir, "*.*", SearchOption.AllDirectories);
+                for (int i = 0; i < allFiles.Length; i++)
                     for (int j = 0; j < filesToFind.Length; j++)
-                        if (Path.GetFileName(temp[i]) == filesToFind[j])
-                            result.Add(temp[i]);
+                        if (Path.GetFileName(allFiles[i]) == filesToFind[j])
+                            result.Add(allFiles[i]);
             }
             catch (Exception e) { Logger.Error("IO.FindInternetFiles('" + dir + "') --> " + e); }
             return result;
