@@ -653,7 +653,7 @@ namespace CleanerHelper.Core
 			ProgramFiles + "\\Google\\Chrome\\Application", "chrome.7z",
 
 			LocalAppData + "\\Microsoft\\Windows\\WebCache.old",
-			LocalAppData + "Low\\Microsoft\\Internet Explorer\\tabiconcache.dat",
+			LocalLow + "\\Microsoft\\Internet Explorer\\tabiconcache.dat",
 			LocalAppData + "\\Microsoft\\Internet Explorer\\frameiconcache.dat",
 			AppData + "\\Baidu\\Spark\\SysData\\cookie.db",
 			AppData + "\\Baidu\\Spark\\SysData\\cookie.db-journal",
@@ -692,7 +692,7 @@ namespace CleanerHelper.Core
 		{
 			// path, files
 			{AppData + "\\Microsoft\\Windows\\Cookies", "*.*"},
-			{LocalAppData + "Low\\Microsoft\\Internet Explorer\\DOMStore", "*.*"},
+			{LocalLow + "\\Microsoft\\Internet Explorer\\DOMStore", "*.*"},
 			{LocalAppData + "\\Microsoft\\Internet Explorer\\DOMStore", "*.*"},
 			{System.Environment.GetFolderPath(System.Environment.SpecialFolder.Cookies), "*.*"},
 			{LocalAppData + "\\Google\\Chrome\\User Data\\Default\\Pepper Data\\Shockwave Flash\\WritableRoot\\#SharedObjects\\PRBBFXSR", "*.*"},
